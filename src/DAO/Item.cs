@@ -167,13 +167,12 @@ namespace Module.DAO
     public class ThoiGianHoatDong : Item
     {
         /// <summary>
-        /// Codes and labels do not line up by initial: "P" is labelled daily and "HN" is labelled
-        /// session, and the converter writes these same codes.
+        /// "P" is a session market and "HN" a daily one; the converter writes these same codes.
         /// </summary>
         private readonly List<Item> _list = new List<Item>
                      {
-                         new Item {Value = "P", Text = "Hàng ngày"},
-                         new Item {Value = "HN", Text = "Phiên"},
+                         new Item {Value = "P", Text = "Phiên"},
+                         new Item {Value = "HN", Text = "Hàng ngày"},
                          new Item {Value = "D", Text = "Đêm"}
                      };
         public Item GetByValue(string value)

@@ -52,9 +52,9 @@ namespace Module.DAO
             }
         }
         /// <summary>
-        /// Tick for the rural area. Only a resolved KhuVuc value of "NN" gives "x". It is never
+        /// Tick for the rural area. Only a resolved KhuVuc value of "NT" gives "x". It is never
         /// ticked together with Cho_khuVuc_ThanhThi, because a value cannot equal both "TT" and
-        /// "NN".
+        /// "NT".
         /// </summary>
         public string Cho_khuVuc_NongThon {
             get
@@ -62,7 +62,7 @@ namespace Module.DAO
                 if (!string.IsNullOrEmpty(base.Cho_KhuVuc)) {
                     var tmp = new KhuVuc();
                     var s = tmp.GetByValue(base.Cho_KhuVuc);
-                    if (s != null && s.Value.Equals("NN")){  return "x";
+                    if (s != null && s.Value.Equals("NT")){  return "x";
                     }
                             
                 }
@@ -635,13 +635,13 @@ namespace Module.DAO
             }
         }
         /// <summary>
-        /// Gives "x" when Cho_QuyDinhVSATTP is null or true, and "" only when it holds false.
+        /// Gives "x" when Cho_QuyDinhVSATTP is null or false, and "" only when it holds true.
         /// </summary>
         public string Cho_QuyDinhVSATTP_Khong
         {
             get
             {
-                if (!base.Cho_QuyDinhVSATTP.HasValue || base.Cho_QuyDinhVSATTP.Value)
+                if (!base.Cho_QuyDinhVSATTP.HasValue || !base.Cho_QuyDinhVSATTP.Value)
                 {
                     return "x";
                 }
@@ -649,7 +649,7 @@ namespace Module.DAO
             }
         }
         /// <summary>
-        /// The scope ticks resolve Cho_PhamViHd through ThoiGianHoatDong and compare against "1" to
+        /// The scope ticks resolve Cho_PhamViHd through PhamViHoatDong and compare against "1" to
         /// "5". The columns are XaPhuong, LienXa, LienHuyen, LienTinh and LienVung, in that order.
         /// </summary>
         public string Cho_PhamViHd_XaPhuong
@@ -658,7 +658,7 @@ namespace Module.DAO
             {
                 if (!string.IsNullOrEmpty(base.Cho_PhamViHd))
                 {
-                    var tmp = new ThoiGianHoatDong(); var s = tmp.GetByValue(base.Cho_PhamViHd);
+                    var tmp = new PhamViHoatDong(); var s = tmp.GetByValue(base.Cho_PhamViHd);
                     if (s != null && s.Value.Equals("1"))
                     {
                         return "x";
@@ -673,7 +673,7 @@ namespace Module.DAO
             {
                 if (!string.IsNullOrEmpty(base.Cho_PhamViHd))
                 {
-                    var tmp = new ThoiGianHoatDong(); var s = tmp.GetByValue(base.Cho_PhamViHd);
+                    var tmp = new PhamViHoatDong(); var s = tmp.GetByValue(base.Cho_PhamViHd);
                     if (s != null && s.Value.Equals("2"))
                     {
                         return "x";
@@ -688,7 +688,7 @@ namespace Module.DAO
             {
                 if (!string.IsNullOrEmpty(base.Cho_PhamViHd))
                 {
-                    var tmp = new ThoiGianHoatDong(); var s = tmp.GetByValue(base.Cho_PhamViHd);
+                    var tmp = new PhamViHoatDong(); var s = tmp.GetByValue(base.Cho_PhamViHd);
                     if (s != null)
                     {
                         return s.Text;
@@ -703,7 +703,7 @@ namespace Module.DAO
             {
                 if (!string.IsNullOrEmpty(base.Cho_PhamViHd))
                 {
-                    var tmp = new ThoiGianHoatDong(); var s = tmp.GetByValue(base.Cho_PhamViHd);
+                    var tmp = new PhamViHoatDong(); var s = tmp.GetByValue(base.Cho_PhamViHd);
                     if (s != null && s.Value.Equals("3"))
                     {
                         return "x";
@@ -718,7 +718,7 @@ namespace Module.DAO
             {
                 if (!string.IsNullOrEmpty(base.Cho_PhamViHd))
                 {
-                    var tmp = new ThoiGianHoatDong(); var s = tmp.GetByValue(base.Cho_PhamViHd);
+                    var tmp = new PhamViHoatDong(); var s = tmp.GetByValue(base.Cho_PhamViHd);
                     if (s != null && s.Value.Equals("4"))
                     {
                         return "x";
@@ -733,7 +733,7 @@ namespace Module.DAO
             {
                 if (!string.IsNullOrEmpty(base.Cho_PhamViHd))
                 {
-                    var tmp = new ThoiGianHoatDong(); var s = tmp.GetByValue(base.Cho_PhamViHd);
+                    var tmp = new PhamViHoatDong(); var s = tmp.GetByValue(base.Cho_PhamViHd);
                     if (s != null && s.Value.Equals("5"))
                     {
                         return "x";
@@ -879,7 +879,7 @@ namespace Module.DAO
             }
         }
         /// <summary>
-        /// Resolves the leader's position code through DonViKhaiThac and returns its text, or ""
+        /// Resolves the leader's position code through LanhDaoQuanLy and returns its text, or ""
         /// when the code is empty or unknown.
         /// </summary>
         public string Cho_LanhDaoQuanLy_Ten
@@ -888,7 +888,7 @@ namespace Module.DAO
             {
                 if (!string.IsNullOrEmpty(base.Cho_LanhDaoQuanLy_ChucVu))
                 {
-                    var tmp = new DonViKhaiThac(); var s = tmp.GetByValue(base.Cho_LanhDaoQuanLy_ChucVu);
+                    var tmp = new LanhDaoQuanLy(); var s = tmp.GetByValue(base.Cho_LanhDaoQuanLy_ChucVu);
                     if (s != null)
                     {
                         return s.Text;
