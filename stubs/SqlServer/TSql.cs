@@ -13,6 +13,7 @@ public static class TSql
     {
         ["STCentroid"] = "ST_Centroid",
         ["ToString"] = "ST_AsText",
+        ["STSrid"] = "ST_SRID",
     };
 
     /// <summary>Splits a T-SQL batch into statements and rewrites each one for MariaDB.</summary>
@@ -78,9 +79,9 @@ public static class TSql
         s = Regex.Replace(s, @"geometry::STGeomFromText", "ST_GeomFromText", I);
         s = Regex.Replace(s, @"CONVERT\s*\(\s*Int\s*,\s*SCOPE_IDENTITY\s*\(\s*\)\s*\)", "LAST_INSERT_ID()", I);
         s = Regex.Replace(s, @"^DELETE\s+(?!FROM\b)", "DELETE FROM ", I);
-        // (expression).Method() becomes Function((expression)).
+        // (expression).Method() and (expression).Property become Function((expression)).
         Match m;
-        while ((m = Regex.Match(s, @"\)\s*\.\s*(\w+)\s*\(\s*\)")).Success && Methods.ContainsKey(m.Groups[1].Value))
+        while ((m = Regex.Match(s, @"\)\s*\.\s*(" + string.Join("|", Methods.Keys) + @")\b(\s*\(\s*\))?", I)).Success)
         {
             int open = Matching(s, m.Index);
             while (open > 0 && IsWordChar(s[open - 1])) open--;

@@ -65,3 +65,44 @@ namespace Module.Tests
         }
     }
 }
+
+namespace Module.Tests
+{
+    using Module.MODEL;
+
+    /// <summary>Report rows over the records that GetByReport reads through the stand-in.</summary>
+    public class ReportRowDatabaseTests
+    {
+        [Fact]
+        public void RowsAreNumberedCopiedAndNamed()
+        {
+            var tinh = Db.Insert(new province { code_2004 = Db.Code(), name_vn = "Hà Nội" }).code_2004;
+            var huyen = Db.Insert(new district { code_2004 = Db.Code(), pro_id = tinh, name_vn = "Ba Dinh" }).code_2004;
+            var xa = Db.Insert(new commune { code_2004 = Db.Code(), dis_id = huyen, name_en = "Phuc Xa" }).code_2004;
+            var a = new Cho_ThongTin();
+            foreach (var p in typeof(Cho_ThongTin).GetProperties().Where(p => p.Name != "ChoId"))
+            {
+                var type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                p.SetValue(a, type == typeof(string) ? (object)("v" + p.Name.Length) : Convert.ChangeType(p.Name.Length, type));
+            }
+            a.Cho_Tinh = tinh;
+            a.Cho_Huyen = huyen;
+            a.Cho_Xa = xa;
+            var b = Db.Record(tinh);
+            b.Cho_Huyen = "none";
+            b.Cho_Xa = "none";
+            var model = new ThongTinChoModel();
+            model.Add(a);
+            model.Add(b);
+
+            var rows = new ThongTinChoChiTiet().GetThongTinChoChiTiet(model.GetByReport(tinh, null, null, null, null, null, null, null, null)).ToList();
+            Assert.Equal(new[] { 1, 2 }, rows.Select(x => x.Count));
+            foreach (var p in typeof(Cho_ThongTin).GetProperties())
+            {
+                Assert.Equal(p.GetValue(a), p.GetValue(rows[0]));
+            }
+            Assert.Equal(new[] { "Hà Nội", "Ba Dinh", "Phuc Xa" }, new[] { rows[0].Cho_Tinh_Ten, rows[0].Cho_Huyen_Ten, rows[0].Cho_Xa_Ten });
+            Assert.Equal(new[] { "", "" }, new[] { rows[1].Cho_Huyen_Ten, rows[1].Cho_Xa_Ten });
+        }
+    }
+}
