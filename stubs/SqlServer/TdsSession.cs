@@ -137,6 +137,7 @@ public class TdsSession
         {
             db = new MySqlConnection(settings.ConnectionString);
             db.Open();
+            Program.Prepare(db);
         }
         catch (MySqlException e)
         {
