@@ -15,7 +15,7 @@ namespace SqlServer;
 
 public static class Program
 {
-    public static string MariaDb =
+    public static readonly string MariaDb =
         Environment.GetEnvironmentVariable("MARIADB") ?? "Server=localhost;User ID=qlc;Password=qlc;Database=QLC";
 
     static string[] scripts;

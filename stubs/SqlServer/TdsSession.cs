@@ -14,7 +14,6 @@ public class TdsSession
     const byte SqlBatch = 1, Rpc = 3, Attention = 6, TransactionManager = 14, Login7 = 16, PreLogin = 18;
     const byte Done = 0xFD, DoneProc = 0xFE, DoneInProc = 0xFF;
     const ushort More = 0x1, Failed = 0x2, Counted = 0x10, Attended = 0x20;
-    static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
     static long transactions;
 
     readonly TcpClient client;
@@ -42,7 +41,7 @@ public class TdsSession
                 {
                     case PreLogin: PreLoginReply(reply); break;
                     case Login7: Login(payload, reply); break;
-                    case SqlBatch: Execute(Encoding.Unicode.GetString(payload, Headers(payload), payload.Length - Headers(payload)), new(), reply, false); break;
+                    case SqlBatch: Execute(Encoding.Unicode.GetString(payload[Headers(payload)..]), new(), reply, false); break;
                     case Rpc: Call(payload, reply); break;
                     case TransactionManager: Transaction(payload, reply); break;
                     case Attention: reply.Done(Done, Attended, 0, 0); break;
@@ -146,7 +145,7 @@ public class TdsSession
             return;
         }
         reply.EnvChange(1, TdsWriter.BVarChar(settings.Database), TdsWriter.BVarChar("master"));
-        reply.EnvChange(7, new byte[] { 5 }.Concat(Collation).ToArray(), new byte[] { 0 });
+        reply.EnvChange(7, new byte[] { 5 }.Concat(TdsWriter.Collation).ToArray(), new byte[] { 0 });
         int size = Math.Max(512, BinaryPrimitives.ReadInt32LittleEndian(p.AsSpan(8)));
         reply.EnvChange(4, TdsWriter.BVarChar(size.ToString()), TdsWriter.BVarChar(packetSize.ToString()));
         var ack = new TdsWriter();
@@ -329,6 +328,7 @@ public class TdsSession
 /// <summary>Builds the tokens of one reply message.</summary>
 public class TdsWriter
 {
+    public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
     readonly MemoryStream buffer = new();
 
     public byte[] ToArray() => buffer.ToArray();
@@ -397,7 +397,7 @@ public class TdsWriter
                 case Kind.Int: Bytes(new byte[] { 0x26, 4 }); break;
                 case Kind.Float: Bytes(new byte[] { 0x6D, 8 }); break;
                 case Kind.Money: Bytes(new byte[] { 0x6E, 8 }); break;
-                default: Byte(0xE7); UShort(8000); Bytes(new byte[] { 0x09, 0x04, 0xD0, 0x00, 0x34 }); break;
+                default: Byte(0xE7); UShort(8000); Bytes(Collation); break;
             }
             Bytes(BVarChar(reader.GetName(i)));
         }
