@@ -38,9 +38,15 @@ public static class TSql
     /// A T-SQL batch may run statements one after another with no separator, so a new statement
     /// starts at a semicolon, at GO, or at a statement keyword outside any parentheses.
     /// </summary>
-    static IEnumerable<string> Split(string text)
+    static List<string> Split(string text)
     {
+        var statements = new List<string>();
         var current = new StringBuilder();
+        void Flush()
+        {
+            if (current.ToString().Trim().Length > 0) statements.Add(current.ToString().Trim());
+            current.Clear();
+        }
         string previousWord = "";
         int depth = 0;
         for (int i = 0; i < text.Length; i++)
@@ -50,8 +56,7 @@ public static class TSql
             if (c == ')') depth--;
             if (c == ';' && depth == 0)
             {
-                if (current.ToString().Trim().Length > 0) yield return current.ToString().Trim();
-                current.Clear();
+                Flush();
                 continue;
             }
             if (char.IsLetter(c) && (i == 0 || !IsWordChar(text[i - 1])))
@@ -59,17 +64,14 @@ public static class TSql
                 int end = i;
                 while (end < text.Length && IsWordChar(text[end])) end++;
                 string word = text.Substring(i, end - i).ToUpperInvariant();
-                if (depth == 0 && (word == "GO" || Starters.Contains(word) && !Joiners.Contains(previousWord)))
-                {
-                    if (current.ToString().Trim().Length > 0) yield return current.ToString().Trim();
-                    current.Clear();
-                }
+                if (depth == 0 && (word == "GO" || Starters.Contains(word) && !Joiners.Contains(previousWord))) Flush();
                 previousWord = word;
                 if (word == "GO") { i = end - 1; continue; }
             }
             current.Append(c);
         }
-        if (current.ToString().Trim().Length > 0) yield return current.ToString().Trim();
+        Flush();
+        return statements;
     }
 
     static bool IsWordChar(char c) => char.IsLetterOrDigit(c) || c == '_' || c == '@' || c == '`' || c == '#';

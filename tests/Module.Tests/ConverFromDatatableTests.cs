@@ -8,7 +8,8 @@ namespace Module.Tests
     {
         readonly ConverFromDatatable convert = new ConverFromDatatable();
 
-        static DataRow Row(params int[] marked)
+        /// <summary>A spreadsheet row of 80 columns with "x" in the marked ones.</summary>
+        internal static DataRow Row(params int[] marked)
         {
             var table = new DataTable();
             for (int i = 0; i < 80; i++)

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using Module.Common;
 using Module.DAO;
 using Module.MODEL;
 using Xunit;
@@ -87,17 +86,11 @@ namespace Module.Tests
     {
         static DataRow Row(string name, string commune, string x, string y)
         {
-            var table = new DataTable();
-            for (int i = 0; i < 80; i++)
-            {
-                table.Columns.Add("c" + i);
-            }
-            var row = table.NewRow();
+            var row = ConverFromDatatableTests.Row(16);
             row[1] = name;
             row[7] = commune;
             row[12] = x;
             row[13] = y;
-            row[16] = "x";
             return row;
         }
 
