@@ -27,35 +27,35 @@ namespace Module.MODEL
             var data = _dataContext.Cho_ThongTins.ToList();
             if (!string.IsNullOrEmpty(maTinh))
             {
-                data = data.Where(x => x.Cho_Tinh.Equals(maTinh)).ToList();
+                data = data.Where(x => maTinh.Equals(x.Cho_Tinh)).ToList();
             }
             if (!string.IsNullOrEmpty(maHuyen))
             {
-                data = data.Where(x => x.Cho_Huyen.Equals(maHuyen)).ToList();
+                data = data.Where(x => maHuyen.Equals(x.Cho_Huyen)).ToList();
             }
             if (!string.IsNullOrEmpty(maXa))
             {
-                data = data.Where(x => x.Cho_Xa.Equals(maXa)).ToList();
+                data = data.Where(x => maXa.Equals(x.Cho_Xa)).ToList();
             }
             if (!string.IsNullOrEmpty(hang))
             {
-                data = data.Where(x => x.Cho_Hang.Equals(hang)).ToList();
+                data = data.Where(x => hang.Equals(x.Cho_Hang)).ToList();
             }
             if (!string.IsNullOrEmpty(loaiHinh))
             {
-                data = data.Where(x => x.Cho_LoaiHinh.Equals(loaiHinh)).ToList();
+                data = data.Where(x => loaiHinh.Equals(x.Cho_LoaiHinh)).ToList();
             }
             if (!string.IsNullOrEmpty(thoiGianHd))
             {
-                data = data.Where(x => x.Cho_ThoiGianHd.Equals(thoiGianHd)).ToList();
+                data = data.Where(x => thoiGianHd.Equals(x.Cho_ThoiGianHd)).ToList();
             }
             if (!string.IsNullOrEmpty(phamVi))
             {
-                data = data.Where(x => x.Cho_PhamViHd.Equals(phamVi)).ToList();
+                data = data.Where(x => phamVi.Equals(x.Cho_PhamViHd)).ToList();
             }
             if (!string.IsNullOrEmpty(donViQl))
             {
-                data = data.Where(x => x.Cho_DonViQuanLy.Equals(donViQl)).ToList();
+                data = data.Where(x => donViQl.Equals(x.Cho_DonViQuanLy)).ToList();
             }
             if (!string.IsNullOrEmpty(quyDinhVsattp))
             {
@@ -91,6 +91,8 @@ namespace Module.MODEL
             }
             catch (Exception)
             {
+                if (_dataContext.GetChangeSet().Inserts.Contains(thongTin))
+                    _dataContext.Cho_ThongTins.DeleteOnSubmit(thongTin);
                 return -1;
             }
         }
@@ -196,6 +198,8 @@ namespace Module.MODEL
                 var thongTinUpdate = GetAll().FirstOrDefault(x => x.ChoId == thongTin.ChoId);
                 if (thongTinUpdate != null)
                 {
+                    foreach (var column in typeof(Cho_ThongTin).GetProperties().Where(p => p.Name != "ChoId" && p.IsDefined(typeof(System.Data.Linq.Mapping.ColumnAttribute), false)))
+                        column.SetValue(thongTinUpdate, column.GetValue(thongTin, null), null);
                     _dataContext.SubmitChanges();
                 }
             }

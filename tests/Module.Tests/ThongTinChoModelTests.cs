@@ -39,7 +39,7 @@ namespace Module.Tests
         }
 
         [Fact]
-        public void UpdateSavesAChangeToAFetchedRecord()
+        public void UpdateSavesAChangeToARecordFetchedHereOrElsewhere()
         {
             var model = new ThongTinChoModel();
             int id = model.Add(Db.Record(Db.Code()));
@@ -50,6 +50,10 @@ namespace Module.Tests
             var read = new ThongTinChoModel().GetByChoId(id);
             Assert.Equal("Chợ mới", read.Cho_Ten);
             Assert.Equal(12, read.Cho_KiOt_CoMaiChe);
+
+            read.Cho_DienThoai = "0243826";
+            model.Update(read);
+            Assert.Equal("0243826", new ThongTinChoModel().GetByChoId(id).Cho_DienThoai);
         }
 
         [Fact]
@@ -63,8 +67,11 @@ namespace Module.Tests
                 Cho_Tinh = tinh, Cho_Huyen = "H2", Cho_Xa = "X2", Cho_Hang = "2", Cho_LoaiHinh = "2", Cho_ThoiGianHd = "HN",
                 Cho_PhamViHd = "2", Cho_DonViQuanLy = "HTX", Cho_QuyDinhVSATTP = false,
             };
+            var unfilled = new Cho_ThongTin { Cho_Tinh = tinh };
             model.Add(a);
             model.Add(b);
+            model.Add(unfilled);
+            model.Add(new Cho_ThongTin());
             Func<string[], int[]> report = f => model.GetByReport(f[0], f[1], f[2], f[3], f[4], f[5], f[6], f[7], f[8]).Select(x => x.ChoId).ToArray();
             var aFilters = new[] { "H1", "X1", "1", "1", "P", "1", "DN", "true" };
             for (int i = 0; i < aFilters.Length; i++)
@@ -75,7 +82,7 @@ namespace Module.Tests
                 Assert.Equal(new[] { a.ChoId }, report(filters));
             }
             Assert.Equal(new[] { b.ChoId }, report(new[] { tinh, null, null, null, null, null, null, null, "false" }));
-            Assert.Equal(new[] { a.ChoId, b.ChoId }, report(new[] { tinh, null, null, null, null, null, null, null, null }).OrderBy(x => x));
+            Assert.Equal(new[] { a.ChoId, b.ChoId, unfilled.ChoId }, report(new[] { tinh, null, null, null, null, null, null, null, null }).OrderBy(x => x));
             Assert.Equal(new[] { b.ChoId }, report(new[] { tinh, "H2", "X2", "2", "2", "HN", "2", "HTX", "false" }));
             Assert.Empty(report(new[] { tinh, "H1", "X2", null, null, null, null, null, null }));
             Assert.Equal(model.GetAll().Count(), model.GetByReport(null, null, null, null, null, null, null, null, null).Count());
