@@ -299,11 +299,10 @@ namespace Module.Common
         {
             if (string.IsNullOrEmpty(s))
                 return false;
-            // String.Replace returns a new string, so s is not changed and a comma is still parsed
-            // under the current culture.
-            s.Replace(',', '.');
+            // A decimal comma is read as a point, whatever the machine's culture.
+            s = s.Replace(',', '.');
             double r = 0;
-            return double.TryParse(s, out r);
+            return double.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out r);
         }
     }
 }
